@@ -1,0 +1,5 @@
+using FluentValidation;
+using TorroZo;
+using TorroZo.Restme.Utils;
+
+namespace TorroZo.Biz.Shipping;

@@ -1,0 +1,5 @@
+namespace TorroZo.Common.Platform.Biz.Campaigns;
+
+public class SalesOfferCollection : BaseEntityCollection<SalesOffer>
+{
+}

@@ -1,0 +1,9 @@
+namespace TorroZo.Common.Platform.Messaging;
+
+/// <summary>
+/// Typed collection of quarantine entries.
+/// </summary>
+public class QuarantineMessageCollection : BaseEntityCollection<QuarantineMessage>
+{
+    
+}
