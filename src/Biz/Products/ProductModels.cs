@@ -1,3 +1,5 @@
+using TorroZo.Common.Platform.Biz.Products;
+
 namespace TorroZo.Biz.Products;
 
 /// <summary>

@@ -1,5 +1,3 @@
-using TorroZo.Biz.System;
-
 namespace TorroZo.Biz.Shipping;
 
 [DbCollection("return_shipments")]

@@ -1,7 +1,5 @@
 using TorroZo;
-using TorroZo.Attributes;
 using TorroZo.Common.ModelTransformation;
-using TorroZo.Common.Platform.Accounting;
 
 namespace TorroZo.Common.Platform.ProductFeeds {
 

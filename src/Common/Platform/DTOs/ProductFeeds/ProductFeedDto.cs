@@ -1,6 +1,7 @@
+using System.Text.Json.Serialization;
+
 namespace TorroZo.Common.Platform.DTOs.ProductFeeds;
 
-using System.Text.Json.Serialization;
 using TorroZo.Common.Platform.ProductFeeds;
 
 /// <summary>

@@ -3,7 +3,7 @@ namespace TorroZo.Common.Platform.Old.Sales;
 using Biz.Inventory;
 using OmniChannel;
 using TorroZo;
-using Directory;
+using TorroZo.Common.Platform.Directory;
 
 /// <summary>
 /// Stored in the "salesChannels" collection. Each long legacy id is kept beside the object id, name

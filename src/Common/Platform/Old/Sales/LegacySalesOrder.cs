@@ -1,9 +1,10 @@
+using System.Collections.Generic;
+
 namespace TorroZo.Common.Platform.Old.Sales;
 
-using System.Collections.Generic;
 using Biz.Sales;
 using Biz.Shipping;
-using Directory;
+using TorroZo.Common.Platform.Directory;
 
 /// <summary>
 /// Stored in the "salesOrders" collection. Monetary amounts are split into an amount excluding tax

@@ -1,6 +1,7 @@
+using System.Net;
+
 namespace TorroZo.Common.Platform.Old.Security;
 
-using System.Net;
 using TorroZo;
 
 /// <summary>
