@@ -22,9 +22,9 @@ public static bool IsValid(string gtin)
         string digits = gtin.Replace("-", "").Replace(" ", "");
 
         if (digits.Length == 0) return false;
-        // Only ASCII-style digit checks pass here; char.IsDigit also accepts other Unicode decimal
-        // digits, which would then give wrong values from the '0' subtraction below.
-        if (!digits.All(char.IsDigit)) return false;
+        // Only ASCII digits pass, so the '0' subtraction below gives each digit's value; other
+        // Unicode decimal digits are rejected.
+        if (!digits.All(char.IsAsciiDigit)) return false;
 
         // An 8-digit code passes if either the EAN-8 checksum or the UPC-E expansion check
         // succeeds; 14-digit codes are rejected.
