@@ -11,5 +11,5 @@ Console.WriteLine($"Product picture: {OeStoragePaths.Products.ProductPicture(5, 
 Console.WriteLine($"Cached media:    {OeStoragePaths.FileItems.GenericFileCachePath(42, ".jpg", StorageType.WebsiteMedia, 100, 50, true)}");
 Console.WriteLine($"Order PDF:       {OeStoragePaths.BusinessDocs.OrderConfirmationPdfPath(5, 77)}");
 
-var tier = MerchantTierConfig.GetTierConfig(MerchantTier.Free);
+var tier = MerchantTierConfig.GetTierConfig(MerchantTier.Starter);
 Console.WriteLine($"{tier.Name} tier: {tier.GetMonthlyPriceInclVat():0.00} a month incl. VAT");

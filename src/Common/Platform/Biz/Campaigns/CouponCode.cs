@@ -11,7 +11,7 @@ namespace TorroZo.Common.Platform.Biz.Campaigns;
 public class CouponCode
 {
     public DbObjectId Id { get; set; }
-    public string Code { get; }
+    public string Code { get; set; }
 
     /// <summary>
     /// Maximum number of times this code can be used in offers/orders. This counts usage across all customers and orders.

@@ -50,10 +50,6 @@ public enum ProductType
     ContractProduct = 50
 }
 
-/// <summary>
-/// Members are not unique by value here, so converting a number back to a name can give either
-/// member that shares it.
-/// </summary>
 public enum PriceChangeReason
 {
     InternalPriceCorrection = 0,
@@ -61,7 +57,7 @@ public enum PriceChangeReason
     MeasureUnitChange = 10,
     TierPriceGroupChange = 20,
     CurrencyChange = 30,
-    Other = 20
+    Other = 99
 }
 
 

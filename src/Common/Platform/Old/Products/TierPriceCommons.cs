@@ -6,10 +6,6 @@ public enum PriceTargetType
     Subscription = 10
 }
 
-/// <summary>
-/// Members are not unique by value here, so converting a number back to a name can give either
-/// member that shares it.
-/// </summary>
 public enum TierPriceChangeType
 {
     InternalPriceCorrection = 0,
@@ -17,5 +13,5 @@ public enum TierPriceChangeType
     MeasureUnitChange = 10,
     TierPriceGroupChange = 20,
     CurrencyChange = 30,
-    Other = 20
+    Other = 99
 }
