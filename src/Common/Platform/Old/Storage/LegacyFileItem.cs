@@ -76,8 +76,9 @@ public class LegacyFileItem : LegacyBaseEntity
         // Alignment parts have no separator: 200x100, trimmed, with ha 2 gives
         // "200-100-trimmedha-2-".
         var hashPart = $"{width}-{height}{(trim ? "-trimmed" : "")}{httpAlignPart}{vertAlignPart}-{fillBackgroundHex}";
-        // Runs whenever bgSensitivity is zero or more, so the defaults still append "--0".
-        if (replaceBg.IsNotNullOrEmpty() || bgSensitivity >= 0)
+        // Only a replacement background or a positive sensitivity appends its part; the defaults
+        // append nothing.
+        if (replaceBg.IsNotNullOrEmpty() || bgSensitivity > 0)
         {
             hashPart = $"{hashPart}-{replaceBg}-{bgSensitivity}";
         }
