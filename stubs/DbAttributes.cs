@@ -19,7 +19,7 @@ public enum DbNamingConvention
 /// <summary>
 /// Maps a class to its stored collection.
 /// </summary>
-[AttributeUsage(AttributeTargets.Class, Inherited = false)]
+[AttributeUsage(AttributeTargets.Class)]
 public sealed class DbCollectionAttribute(string name, DbNamingConvention namingConvention = DbNamingConvention.PascalCase) : Attribute
 {
     public string Name { get; } = name;
