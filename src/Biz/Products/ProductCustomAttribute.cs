@@ -33,7 +33,8 @@ public static class ProductCustomAttributeRules
     /// Returns true if the attribute's declared Type is a recognized value type.
     /// </summary>
     public static bool IsKnownType(string type) =>
-        Enum.TryParse<TorroZo.Biz.Products.ProductAttributeType>(type, ignoreCase: true, out _);
+        Enum.TryParse<TorroZo.Biz.Products.ProductAttributeType>(type, ignoreCase: true, out var parsedType)
+            && Enum.IsDefined(parsedType);
 
     /// <summary>
     /// Returns true if the Value is type-compatible with the declared attribute Type.

@@ -545,16 +545,12 @@ public static class DbSchema
 
         public static class MerchantCustomerEfficiencyMetrics
         {
-            /// <summary>
-            /// Several Merchant*Metrics classes hold the same string, so they all resolve to one
-            /// collection.
-            /// </summary>
-            public const string Name = "vw_Reports_Merchant_CustomerLoyaltyMetrics";
+            public const string Name = "vw_Reports_Merchant_CustomerEfficiencyMetrics";
         }
 
         public static class MerchantCustomerEngagementMetrics
         {
-            public const string Name = "vw_Reports_Merchant_CustomerLoyaltyMetrics";
+            public const string Name = "vw_Reports_Merchant_CustomerEngagementMetrics";
         }
 
         public static class MerchantCustomerLoyaltyMetrics

@@ -5,6 +5,9 @@ namespace TorroZo.Models.Tests.Platform;
 
 public class DataProtectorTests
 {
+    public DataProtectorTests() =>
+        Environment.SetEnvironmentVariable("OE_DATA_PROTECTION_KEY", Convert.ToBase64String(RandomNumberGenerator.GetBytes(32)));
+
     [Fact]
     public void Protected_text_unprotects_to_the_same_text()
     {
@@ -41,16 +44,12 @@ public class DataProtectorTests
     }
 
     [Fact]
-    public void A_key_that_is_not_32_bytes_is_rejected()
+    public void A_missing_key_or_one_that_is_not_32_bytes_is_rejected()
     {
         Environment.SetEnvironmentVariable("OE_DATA_PROTECTION_KEY", Convert.ToBase64String(new byte[16]));
-        try
-        {
-            Assert.Throws<CryptographicException>(() => DataProtector.Protect("hello"));
-        }
-        finally
-        {
-            Environment.SetEnvironmentVariable("OE_DATA_PROTECTION_KEY", null);
-        }
+        Assert.Throws<CryptographicException>(() => DataProtector.Protect("hello"));
+
+        Environment.SetEnvironmentVariable("OE_DATA_PROTECTION_KEY", null);
+        Assert.Throws<CryptographicException>(() => DataProtector.Protect("hello"));
     }
 }

@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
+using TorroZo.Common.Platform;
 using TorroZo.Common.Platform.Biz.Campaigns;
 using TorroZo.Common.Platform.Biz.Products;
 using TorroZo.Common.Platform.Messaging;
@@ -46,5 +47,15 @@ public class ValidationAndSlipTests
     {
         Assert.Equal("Other", PriceChangeReason.Other.ToString());
         Assert.Equal("Other", TierPriceChangeType.Other.ToString());
+    }
+
+    [Fact]
+    public void Each_merchant_customer_metrics_report_reads_its_own_view()
+    {
+        Assert.Equal(4, new[]
+        {
+            DbSchema.Legacy.MerchantCustomerEfficiencyMetrics.Name, DbSchema.Legacy.MerchantCustomerEngagementMetrics.Name,
+            DbSchema.Legacy.MerchantCustomerLoyaltyMetrics.Name, DbSchema.Legacy.MerchantCustomerValueMetrics.Name,
+        }.Distinct().Count());
     }
 }

@@ -21,7 +21,7 @@ public class SiteProduct : BaseEntity
     /// Denormalizes the whole product by ProductId; the last argument is true here, unlike the
     /// other denormalized fields.
     /// </summary>
-    [DenormalizedField("website_site_products", "*", "@ProductId", null, null, null, 1, true)]
+    [DenormalizedField("biz_products", "*", "@ProductId", null, null, null, 1, true)]
     public TorroZo.Common.Platform.Biz.Products.Product? Product { get; set; }
 
     public DbObjectId? WebsiteId { get; set; }
@@ -45,7 +45,7 @@ public class SiteProduct : BaseEntity
         10,
         false
         )]
-    public Permalink? Permalinks { get; set; }
+    public List<Permalink>? Permalinks { get; set; }
 
 
     /// <summary>

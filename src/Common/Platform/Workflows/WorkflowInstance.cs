@@ -10,12 +10,14 @@ namespace TorroZo.Common.Platform.Workflows;
 [DbCollection("workflow_instances")]
 public class WorkflowInstance : BaseEntity
 {
+    public DbObjectId WorkflowDefinitionId { get; set; }
+
     /// <summary>
-    /// The definition's Name is copied in from biz_workflow_definitions by this id, so the copy
-    /// goes stale if the name changes and the field is not refreshed.
+    /// The definition's Name is copied in from biz_workflow_definitions by WorkflowDefinitionId, so
+    /// the copy goes stale if the name changes and the field is not refreshed.
     /// </summary>
     [DenormalizedField("biz_workflow_definitions", "Name", "#Id", null, null, null, 1, false)]
-    public DbObjectId WorkflowDefinitionId { get; set; }
+    public string? WorkflowDefinitionName { get; set; }
 
     public WorkflowEntityType EntityType { get; set; }
 

@@ -88,8 +88,8 @@ public static class DataProtector
     }
 
     /// <summary>
-    /// The environment key must be Base64 that decodes to exactly 32 bytes. Each call runs 100,000
-    /// PBKDF2 iterations, so every Protect and Unprotect pays that cost.
+    /// The environment key must be set, as Base64 that decodes to exactly 32 bytes. Each call runs
+    /// 100,000 PBKDF2 iterations, so every Protect and Unprotect pays that cost.
     /// </summary>
     private static byte[] DeriveKey(byte[] salt)
     {
@@ -108,7 +108,7 @@ public static class DataProtector
         }
         else
         {
-            masterKey = SHA256.HashData(Encoding.UTF8.GetBytes("torrozo-dev-fallback-key:" + Environment.MachineName));
+            throw new CryptographicException("OE_DATA_PROTECTION_KEY is not set.");
         }
 
         try

@@ -21,13 +21,13 @@ public class LegacyAuthCredentials : LegacyBaseEntity
     [DenormalizedField("users", "status", "@UserLegacyId as id")]
     public EntityStatus Status { get; set; }
     
-    [DenormalizedField("contactsAccounts", "accountId", "@ContactLegacyId as contactId")]
-    public long OwnerAccountLegacyId { get;set; }
-    
     /// <summary>
     /// Only account links with entityAssociationType 10 count as ownership here.
     /// </summary>
-    [DenormalizedField("torroZoAccounts", "_id", "@OwnerAccountLegacyId as id", filter: "{'entityAssociationType':10}")]
+    [DenormalizedField("contactsAccounts", "accountId", "@ContactLegacyId as contactId", filter: "{'entityAssociationType':10}")]
+    public long OwnerAccountLegacyId { get;set; }
+    
+    [DenormalizedField("torroZoAccounts", "_id", "@OwnerAccountLegacyId as id")]
     public DbObjectId OwnerMerchantId { get; set; }
     /// <summary>
     /// Customer links are taken only where entityAssociationType is 0.

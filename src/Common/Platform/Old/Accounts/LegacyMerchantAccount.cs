@@ -32,7 +32,7 @@ public class LegacyMerchantAccount : LegacyBaseEntity
     [DbField("defaultLanguageEntity")]
     public Language? DefaultLanguage { get; set; }
 
-    [DenormalizedField("languages", "alpha2", "@DefaultLanguageId as id")]
+    [DenormalizedField("languages", "alpha2", "@DefaultLanguageId as _id")]
     [DbField("defaultLanguageCode")]
     public string? DefaultLanguageCode { get; set; } = string.Empty;
 

@@ -25,7 +25,7 @@ public class LegacyCurrency : LegacyBaseEntity
     public string Display {get;set;}=string.Empty;
     public string DisplayLocale { get; set; } = string.Empty;
     
-     [DenormalizedField("core_merchants", "name","#Id")]
+     [DenormalizedField("core_merchants", "name","@AccountId as id")]
     public string? AccountName { get; set; }
 
 }

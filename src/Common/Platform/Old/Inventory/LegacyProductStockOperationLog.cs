@@ -72,16 +72,15 @@ public class LegacyProductStockOperationLog : LegacyBaseEntity
     [DbField("inventoryLocationId")] public long InventoryLocationLegacyId { get; set; }
 
     /// <summary>
-    /// This lookup is keyed on the resolved ProductId, not on ProductLegacyId. ProductId must
-    /// therefore be filled before the name can be found.
+    /// These lookups are keyed on the stored legacy ids, like the object-id lookups above.
     /// </summary>
-    [DenormalizedField("products", "name", "@ProductId as id")]
+    [DenormalizedField("products", "name", "@ProductLegacyId as id")]
     public required string ProductName { get; set; }
 
-    [DenormalizedField("productVariants", "name", "@ProductVariantId as id")]
+    [DenormalizedField("productVariants", "name", "@ProductVariantLegacyId as id")]
     public required string ProductVariantName { get; set; }
 
-    [DenormalizedField("inventoryLocations", "name", "@InventoryLocation as id")]
+    [DenormalizedField("inventoryLocations", "name", "@InventoryLocationLegacyId as id")]
     public required string InventoryLocationName { get; set; }
     
     /// <summary>

@@ -42,11 +42,11 @@ public class LegacyTierPriceHistory:LegacyBaseEntity
     /// Product and variant ids are read from the parent tier price and are optional, so history
     /// rows still load when that tier price is gone.
     /// </summary>
-    [DenormalizedField("tierPrices", "productId", "@TierPriceId as id", isMandatory: false)]
+    [DenormalizedField("tierPrices", "productObjectId", "@TierPriceId as id", isMandatory: false)]
     [DbField("productObjectId")]
     public DbObjectId? ProductId { get; set; }
 
-    [DenormalizedField("tierPrices", "productVariantId", "@TierPriceId as id", isMandatory: false)]
+    [DenormalizedField("tierPrices", "productVariantObjectId", "@TierPriceId as id", isMandatory: false)]
     [DbField("productVariantObjectId")]
     public DbObjectId? ProductVariantId { get; set; }
 }

@@ -38,20 +38,17 @@ public class LegacySalesOrder : LegacyBaseEntity
 
 
 
-    /// <summary>
-    /// Has no DbField, unlike BillingAddressId, but is still used as the key for the
-    /// ShippingAddress lookup below.
-    /// </summary>
+    [DbField]
     public long ShippingAddressId   { get; set; }
 
     /// <summary>
-    /// The "*" argument copies the whole address record whose _id equals ShippingAddressId.
+    /// The "*" argument copies the whole address record whose id equals ShippingAddressId.
     /// </summary>
-    [DenormalizedField("addresses", "*", $"@{nameof(ShippingAddressId)} as _id")]
+    [DenormalizedField("addresses", "*", $"@{nameof(ShippingAddressId)} as id")]
     public Address ShippingAddress   { get; set; }
     [DbField]
     public long BillingAddressId      { get; set; }
-    [DenormalizedField("addresses", "*", $"@{nameof(BillingAddressId)} as _id")]
+    [DenormalizedField("addresses", "*", $"@{nameof(BillingAddressId)} as id")]
     public Address BillingAddress      { get; set; }
     [DbField]
     public long CurrencyId          { get; set; }
@@ -233,9 +230,9 @@ public class LegacySalesOrder : LegacyBaseEntity
 
 
     /// <summary>
-    /// Filled from "salesOrderItems" whose orderId equals this order's Id, so each line must hold
-    /// its parent's id to appear here.
+    /// Filled from "salesOrderItems" whose orderId equals this order's LegacyId, so each line must
+    /// hold its parent's legacy id to appear here.
     /// </summary>
-    [DenormalizedCollection("salesOrderItems", $"@{nameof(Id)} as orderId")]
+    [DenormalizedCollection("salesOrderItems", $"@{nameof(LegacyId)} as orderId")]
     public required List<LegacySalesOrderItem> OrderItems { get; set; }
 }

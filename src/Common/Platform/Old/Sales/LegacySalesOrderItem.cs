@@ -13,28 +13,27 @@ public class LegacySalesOrderItem : LegacyBaseEntity
     [DbField("orderId")]
     public long OrderLegacyId { get; set; }
     /// <summary>
-    /// Unlike the other files, these lookups are keyed by the object id property, not by the legacy
-    /// long id above it.
+    /// Each lookup is keyed by the legacy long id above it.
     /// </summary>
-    [DenormalizedField("salesOrders", "*", $"@{nameof(OrderId)} as id")]
+    [DenormalizedField("salesOrders", "_id", $"@{nameof(OrderLegacyId)} as id")]
     
     public DbObjectId OrderId { get; set; }
     
     [DbField("productId")]
     public long ProductLegacyId { get; set; }
-    [DenormalizedField("products", "*", $"@{nameof(ProductId)} as id")]
+    [DenormalizedField("products", "_id", $"@{nameof(ProductLegacyId)} as id")]
     
     public DbObjectId ProductId { get; set; }
 
     [DbField("productVariantId")]
     public long ProductVariantLegacyId { get; set; }
-    [DenormalizedField("productVariants", "*", $"@{nameof(ProductVariantId)} as id")]
+    [DenormalizedField("productVariants", "_id", $"@{nameof(ProductVariantLegacyId)} as id")]
     
     public DbObjectId ProductVariantId { get; set; }
     
     [DbField("tierPriceId")]
     public long TierPriceLegacyId { get; set; }
-    [DenormalizedField("tierPrices", "*", $"@{nameof(TierPriceId)} as id")]
+    [DenormalizedField("tierPrices", "_id", $"@{nameof(TierPriceLegacyId)} as id")]
     
     public DbObjectId TierPriceId { get; set; }
 
@@ -135,6 +134,6 @@ public class LegacySalesOrderItem : LegacyBaseEntity
 
     [DbField("shippingRateGroupId")]
     public long ShippingRateGroupLegacyId { get; set; }
-    [DenormalizedField("shippingRateGroups", "*", $"@{nameof(ShippingRateGroupId)} as id")]
+    [DenormalizedField("shippingRateGroups", "_id", $"@{nameof(ShippingRateGroupLegacyId)} as id")]
     public DbObjectId ShippingRateGroupId { get; set; }
 }
